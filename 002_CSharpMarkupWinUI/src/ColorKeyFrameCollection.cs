@@ -1,0 +1,62 @@
+using System ;
+using System.Runtime.CompilerServices ;
+using CSharpMarkup.WinUI.to ;
+using Microsoft.UI.Xaml ;
+using Microsoft.UI.Xaml.Automation ;
+using Microsoft.UI.Xaml.Automation.Peers ;
+using Microsoft.UI.Xaml.Controls ;
+using Microsoft.UI.Xaml.Controls.Primitives ;
+using Microsoft.UI.Xaml.Data ;
+using Microsoft.UI.Xaml.Documents ;
+using Microsoft.UI.Xaml.Input ;
+using Microsoft.UI.Xaml.Media ;
+using Microsoft.UI.Xaml.Media.Animation ;
+using Microsoft.UI.Xaml.Media.Imaging ;
+using Microsoft.UI.Xaml.Navigation ;
+using Microsoft.UI.Xaml.Shapes ;
+using Windows.Foundation ;
+using Windows.UI.Text ;
+using static CSharpMarkup.WinUI.Helpers ;
+
+namespace CSharpMarkup.WinUI
+{
+    /// <summary>
+    /// Wraps a ColorKeyFrameCollection for chaining; the native collection is reached through UI.
+    /// </summary>
+    public class ColorKeyFrameCollection : DependencyObject, IUI < Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection > , IAnyUI < Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection > , IAnyUI
+    {
+        private static ColorKeyFrameCollection instance;
+
+        /// <summary>
+        /// One wrapper for the whole type; each call only changes which collection it points at.
+        /// </summary>
+        internal static ColorKeyFrameCollection StartChain(Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection ui)
+        {
+            if (instance == null) instance = new ColorKeyFrameCollection();
+            instance.UI = ui;
+            return instance;
+        }
+
+        private Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection ui;
+        public Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection UI { get => this.ui; protected set => base.UI = this.ui = value; }
+        
+        public static implicit operator Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection(ColorKeyFrameCollection view) => view?.UI; //for ControlExtensions extensions methods
+        /// <summary>
+        /// Converting a native collection reuses and retargets the shared wrapper via StartChain.
+        /// </summary>
+        public static implicit operator ColorKeyFrameCollection(Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection ui) => StartChain(ui); //for start the chain
+
+        public ColorKeyFrameCollection Invoke (Action<Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection> action) { action?.Invoke(this.UI); return this; }
+
+        protected ColorKeyFrameCollection() { }
+    }
+
+    public static class ColorKeyFrameCollectionExtensions
+    {
+        /// <summary>
+        /// Count and IsReadOnly are written straight through to the wrapped collection.
+        /// </summary>
+        public static TView Count<TView>(this TView view, int value) where TView : ColorKeyFrameCollection { view.UI.Count = value; return view; }
+        public static TView IsReadOnly<TView>(this TView view, bool value) where TView : ColorKeyFrameCollection { view.UI.IsReadOnly = value; return view; }
+    }
+}

@@ -1,0 +1,73 @@
+using System ;
+using System.Runtime.CompilerServices ;
+using CSharpMarkup.WinUI.to ;
+using Microsoft.UI.Xaml ;
+using Microsoft.UI.Xaml.Automation ;
+using Microsoft.UI.Xaml.Automation.Peers ;
+using Microsoft.UI.Xaml.Controls ;
+using Microsoft.UI.Xaml.Controls.Primitives ;
+using Microsoft.UI.Xaml.Data ;
+using Microsoft.UI.Xaml.Documents ;
+using Microsoft.UI.Xaml.Input ;
+using Microsoft.UI.Xaml.Media ;
+using Microsoft.UI.Xaml.Media.Animation ;
+using Microsoft.UI.Xaml.Media.Imaging ;
+using Microsoft.UI.Xaml.Navigation ;
+using Microsoft.UI.Xaml.Shapes ;
+using Windows.Foundation ;
+using Windows.UI.Text ;
+using static CSharpMarkup.WinUI.Helpers ;
+
+namespace CSharpMarkup.WinUI
+{
+    /// <summary>
+    /// Wraps DependencyObjectCollectionBase; there is no UIElement conversion, only one to the
+    /// collection type itself.
+    /// </summary>
+    public class DependencyObjectCollectionBase : DependencyObject, IUI < Microsoft.UI.Xaml.DependencyObjectCollectionBase > , IAnyUI < Microsoft.UI.Xaml.DependencyObjectCollectionBase > , IAnyUI
+    {
+        /// <summary>
+        /// Single wrapper reused by every StartChain call.
+        /// </summary>
+        private static DependencyObjectCollectionBase instance;
+
+        /// <summary>
+        /// Creates the wrapper on first use, then only swaps its target, so earlier references
+        /// follow the newest collection.
+        /// </summary>
+        internal static DependencyObjectCollectionBase StartChain(Microsoft.UI.Xaml.DependencyObjectCollectionBase ui)
+        {
+            if (instance == null) instance = new DependencyObjectCollectionBase();
+            instance.UI = ui;
+            return instance;
+        }
+
+        private Microsoft.UI.Xaml.DependencyObjectCollectionBase ui;
+        public Microsoft.UI.Xaml.DependencyObjectCollectionBase UI { get => this.ui; protected set => base.UI = this.ui = value; }
+        
+        public static implicit operator Microsoft.UI.Xaml.DependencyObjectCollectionBase(DependencyObjectCollectionBase view) => view?.UI; //for ControlExtensions extensions methods
+        /// <summary>
+        /// Converting a native collection goes through StartChain and repoints the shared instance.
+        /// </summary>
+        public static implicit operator DependencyObjectCollectionBase(Microsoft.UI.Xaml.DependencyObjectCollectionBase ui) => StartChain(ui); //for start the chain
+
+        /// <summary>
+        /// A null action is ignored; the wrapper is returned either way.
+        /// </summary>
+        public DependencyObjectCollectionBase Invoke (Action<Microsoft.UI.Xaml.DependencyObjectCollectionBase> action) { action?.Invoke(this.UI); return this; }
+
+        protected DependencyObjectCollectionBase() { }
+    }
+
+    public static class DependencyObjectCollectionBaseExtensions
+    {
+        public static TView DataContext<TView>(this TView view, object value) where TView : DependencyObjectCollectionBase { view.UI.DataContext = value ; return view; }
+        public static TView TemplatedParent<TView>(this TView view, Microsoft.UI.Xaml.DependencyObject value) where TView : DependencyObjectCollectionBase { view.UI.TemplatedParent = value ; return view; }
+
+        /// <summary>
+        /// Returns a handle for binding or setting DataContext later rather than a value.
+        /// </summary>
+        public static DependencyProperty<TTarget, object> DataContext<TTarget>(this TTarget target) where TTarget : DependencyObjectCollectionBase => DependencyProperty<TTarget, object>.Get(target, Microsoft.UI.Xaml.DependencyObjectCollectionBase.DataContextProperty);
+        public static DependencyProperty<TTarget, Microsoft.UI.Xaml.DependencyObject> TemplatedParent<TTarget>(this TTarget target) where TTarget : DependencyObjectCollectionBase => DependencyProperty<TTarget, Microsoft.UI.Xaml.DependencyObject>.Get(target, Microsoft.UI.Xaml.DependencyObjectCollectionBase.TemplatedParentProperty);
+    }
+}
