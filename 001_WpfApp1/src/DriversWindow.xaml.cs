@@ -8,8 +8,8 @@ namespace WpfApp1
 {
     public partial class DriversWindow : Window
     {
-        private const string Conn =
-            "Host=203.0.113.10;Port=5432;Database=dbwork;Username=app_user;Password=<password>";
+        private static readonly string Conn =
+            System.Configuration.ConfigurationManager.ConnectionStrings["dbwork"].ConnectionString;
 
         public DriversWindow()
         {

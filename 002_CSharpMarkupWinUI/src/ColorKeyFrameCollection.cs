@@ -50,13 +50,4 @@ namespace CSharpMarkup.WinUI
 
         protected ColorKeyFrameCollection() { }
     }
-
-    public static class ColorKeyFrameCollectionExtensions
-    {
-        /// <summary>
-        /// Count and IsReadOnly are written straight through to the wrapped collection.
-        /// </summary>
-        public static TView Count<TView>(this TView view, int value) where TView : ColorKeyFrameCollection { view.UI.Count = value; return view; }
-        public static TView IsReadOnly<TView>(this TView view, bool value) where TView : ColorKeyFrameCollection { view.UI.IsReadOnly = value; return view; }
-    }
 }

@@ -58,16 +58,4 @@ namespace CSharpMarkup.WinUI
 
         protected DependencyObjectCollectionBase() { }
     }
-
-    public static class DependencyObjectCollectionBaseExtensions
-    {
-        public static TView DataContext<TView>(this TView view, object value) where TView : DependencyObjectCollectionBase { view.UI.DataContext = value ; return view; }
-        public static TView TemplatedParent<TView>(this TView view, Microsoft.UI.Xaml.DependencyObject value) where TView : DependencyObjectCollectionBase { view.UI.TemplatedParent = value ; return view; }
-
-        /// <summary>
-        /// Returns a handle for binding or setting DataContext later rather than a value.
-        /// </summary>
-        public static DependencyProperty<TTarget, object> DataContext<TTarget>(this TTarget target) where TTarget : DependencyObjectCollectionBase => DependencyProperty<TTarget, object>.Get(target, Microsoft.UI.Xaml.DependencyObjectCollectionBase.DataContextProperty);
-        public static DependencyProperty<TTarget, Microsoft.UI.Xaml.DependencyObject> TemplatedParent<TTarget>(this TTarget target) where TTarget : DependencyObjectCollectionBase => DependencyProperty<TTarget, Microsoft.UI.Xaml.DependencyObject>.Get(target, Microsoft.UI.Xaml.DependencyObjectCollectionBase.TemplatedParentProperty);
-    }
 }

@@ -210,12 +210,7 @@ public static partial class ThemeResource
 
     public static SolidColorBrush  SliderContainerBackground => (SolidColorBrush) Application.Current.Resources ["SliderContainerBackground"];
 
-    /// <summary>
-    /// This one entry is a Color struct, not a brush like its neighbours. It cannot be assigned
-    /// where a Brush is expected without wrapping it in a SolidColorBrush, and a brush stored under
-    /// this key throws on the cast.
-    /// </summary>
-    public static Color            SliderContainerBackgroundDisabled => (Color) Application.Current.Resources ["SliderContainerBackgroundDisabled"];
+    public static SolidColorBrush  SliderContainerBackgroundDisabled => (SolidColorBrush) Application.Current.Resources ["SliderContainerBackgroundDisabled"];
 
     public static SolidColorBrush  SliderContainerBackgroundPointerOver => (SolidColorBrush) Application.Current.Resources ["SliderContainerBackgroundPointerOver"];
 

@@ -48,7 +48,6 @@ namespace CSharpMarkup.WinUI
     {
         public static TView AreStickyGroupHeadersEnabled<TView>(this TView view, bool value) where TView : VirtualizingPanelLayout { view.UI.AreStickyGroupHeadersEnabled = value ; return view; }
         public static TView CacheLength<TView>(this TView view, double value) where TView : VirtualizingPanelLayout { view.UI.CacheLength = value ; return view; }
-        public static TView DataContext<TView>(this TView view, object value) where TView : VirtualizingPanelLayout { view.UI.DataContext = value ; return view; }
         public static TView GroupHeaderPlacement<TView>(this TView view, Microsoft.UI.Xaml.Controls.Primitives.GroupHeaderPlacement value) where TView : VirtualizingPanelLayout { view.UI.GroupHeaderPlacement = value ; return view; }
         public static TView GroupPadding<TView>(this TView view, to.Thickness value) where TView : VirtualizingPanelLayout { view.UI.GroupPadding = value ; return view; }
         /// <summary>
@@ -67,15 +66,12 @@ namespace CSharpMarkup.WinUI
         /// </summary>
         public static TView GroupPaddings<TView>(this TView view, double left = 0, double top = 0, double right = 0, double bottom = 0) where TView : VirtualizingPanelLayout { view.UI.GroupPadding = Helpers.Thickness(left, top, right, bottom) ; return view; }
         public static TView Orientation<TView>(this TView view, Microsoft.UI.Xaml.Controls.Orientation value) where TView : VirtualizingPanelLayout { view.UI.Orientation = value ; return view; }
-        public static TView TemplatedParent<TView>(this TView view, Microsoft.UI.Xaml.DependencyObject value) where TView : VirtualizingPanelLayout { view.UI.TemplatedParent = value ; return view; }
 
         public static DependencyProperty<TTarget, bool> AreStickyGroupHeadersEnabled<TTarget>(this TTarget target) where TTarget : VirtualizingPanelLayout => DependencyProperty<TTarget, bool>.Get(target, Microsoft.UI.Xaml.Controls.VirtualizingPanelLayout.AreStickyGroupHeadersEnabledProperty);
         public static DependencyProperty<TTarget, double> CacheLength<TTarget>(this TTarget target) where TTarget : VirtualizingPanelLayout => DependencyProperty<TTarget, double>.Get(target, Microsoft.UI.Xaml.Controls.VirtualizingPanelLayout.CacheLengthProperty);
-        public static DependencyProperty<TTarget, object> DataContext<TTarget>(this TTarget target) where TTarget : VirtualizingPanelLayout => DependencyProperty<TTarget, object>.Get(target, Microsoft.UI.Xaml.Controls.VirtualizingPanelLayout.DataContextProperty);
         public static DependencyProperty<TTarget, Microsoft.UI.Xaml.Controls.Primitives.GroupHeaderPlacement> GroupHeaderPlacement<TTarget>(this TTarget target) where TTarget : VirtualizingPanelLayout => DependencyProperty<TTarget, Microsoft.UI.Xaml.Controls.Primitives.GroupHeaderPlacement>.Get(target, Microsoft.UI.Xaml.Controls.VirtualizingPanelLayout.GroupHeaderPlacementProperty);
         public static DependencyProperty<TTarget, to.Thickness> GroupPadding<TTarget>(this TTarget target) where TTarget : VirtualizingPanelLayout => DependencyProperty<TTarget, to.Thickness>.Get(target, Microsoft.UI.Xaml.Controls.VirtualizingPanelLayout.GroupPaddingProperty);
         public static DependencyProperty<TTarget, Microsoft.UI.Xaml.Controls.Orientation> Orientation<TTarget>(this TTarget target) where TTarget : VirtualizingPanelLayout => DependencyProperty<TTarget, Microsoft.UI.Xaml.Controls.Orientation>.Get(target, Microsoft.UI.Xaml.Controls.VirtualizingPanelLayout.OrientationProperty);
-        public static DependencyProperty<TTarget, Microsoft.UI.Xaml.DependencyObject> TemplatedParent<TTarget>(this TTarget target) where TTarget : VirtualizingPanelLayout => DependencyProperty<TTarget, Microsoft.UI.Xaml.DependencyObject>.Get(target, Microsoft.UI.Xaml.Controls.VirtualizingPanelLayout.TemplatedParentProperty);
 
         /// <summary>
         /// These work on the handle returned by Orientation() or GroupHeaderPlacement(), setting a

@@ -1,0 +1,11 @@
+namespace CSharpMarkup.WinUI
+{
+    /// <summary>
+    /// Marks a wrapper whose UI property holds a native T.
+    /// </summary>
+    public interface IUI<T> { }
+
+    public interface IAnyUI<T> : IAnyUI { }
+
+    public interface IAnyUI { }
+}
