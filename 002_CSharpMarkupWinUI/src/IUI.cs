@@ -5,7 +5,7 @@ namespace CSharpMarkup.WinUI
     /// </summary>
     public interface IUI<T> { }
 
-    public interface IAnyUI<T> : IAnyUI { }
+    public interface IAnyUI<T> { }
 
     public interface IAnyUI { }
 }
