@@ -25,15 +25,13 @@ namespace CSharpMarkup.WinUI
     /// </summary>
     public class BlockCollection : DependencyObject, IUI < Microsoft.UI.Xaml.Documents.BlockCollection > , IAnyUI < Microsoft.UI.Xaml.Documents.BlockCollection > , IAnyUI
     {
-        private static BlockCollection instance;
-
         /// <summary>
-        /// Lazily makes one wrapper, then only rebinds it, so an earlier reference follows each
-        /// later conversion.
+        /// Makes a new wrapper for each native object, so a wrapper held from an earlier
+        /// conversion keeps its own target.
         /// </summary>
         internal static BlockCollection StartChain(Microsoft.UI.Xaml.Documents.BlockCollection ui)
         {
-            if (instance == null) instance = new BlockCollection();
+            var instance = new BlockCollection();
             instance.UI = ui;
             return instance;
         }

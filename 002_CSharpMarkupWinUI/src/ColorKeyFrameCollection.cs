@@ -25,14 +25,13 @@ namespace CSharpMarkup.WinUI
     /// </summary>
     public class ColorKeyFrameCollection : DependencyObject, IUI < Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection > , IAnyUI < Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection > , IAnyUI
     {
-        private static ColorKeyFrameCollection instance;
-
         /// <summary>
-        /// One wrapper for the whole type; each call only changes which collection it points at.
+        /// Makes a new wrapper for each native object, so a wrapper held from an earlier
+        /// conversion keeps its own target.
         /// </summary>
         internal static ColorKeyFrameCollection StartChain(Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection ui)
         {
-            if (instance == null) instance = new ColorKeyFrameCollection();
+            var instance = new ColorKeyFrameCollection();
             instance.UI = ui;
             return instance;
         }
@@ -42,7 +41,7 @@ namespace CSharpMarkup.WinUI
         
         public static implicit operator Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection(ColorKeyFrameCollection view) => view?.UI; //for ControlExtensions extensions methods
         /// <summary>
-        /// Converting a native collection reuses and retargets the shared wrapper via StartChain.
+        /// Converting a native collection starts a chain on a new wrapper via StartChain.
         /// </summary>
         public static implicit operator ColorKeyFrameCollection(Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection ui) => StartChain(ui); //for start the chain
 

@@ -27,17 +27,12 @@ namespace CSharpMarkup.WinUI
     public class DependencyObjectCollectionBase : DependencyObject, IUI < Microsoft.UI.Xaml.DependencyObjectCollectionBase > , IAnyUI < Microsoft.UI.Xaml.DependencyObjectCollectionBase > , IAnyUI
     {
         /// <summary>
-        /// Single wrapper reused by every StartChain call.
-        /// </summary>
-        private static DependencyObjectCollectionBase instance;
-
-        /// <summary>
-        /// Creates the wrapper on first use, then only swaps its target, so earlier references
-        /// follow the newest collection.
+        /// Makes a new wrapper for each native object, so a wrapper held from an earlier
+        /// conversion keeps its own target.
         /// </summary>
         internal static DependencyObjectCollectionBase StartChain(Microsoft.UI.Xaml.DependencyObjectCollectionBase ui)
         {
-            if (instance == null) instance = new DependencyObjectCollectionBase();
+            var instance = new DependencyObjectCollectionBase();
             instance.UI = ui;
             return instance;
         }
@@ -47,7 +42,7 @@ namespace CSharpMarkup.WinUI
         
         public static implicit operator Microsoft.UI.Xaml.DependencyObjectCollectionBase(DependencyObjectCollectionBase view) => view?.UI; //for ControlExtensions extensions methods
         /// <summary>
-        /// Converting a native collection goes through StartChain and repoints the shared instance.
+        /// Converting a native collection goes through StartChain and gets a new wrapper.
         /// </summary>
         public static implicit operator DependencyObjectCollectionBase(Microsoft.UI.Xaml.DependencyObjectCollectionBase ui) => StartChain(ui); //for start the chain
 

@@ -24,15 +24,13 @@ namespace CSharpMarkup.WinUI
     /// </summary>
     public class DoubleKeyFrameCollection : DependencyObject, IUI < Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection > , IAnyUI < Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection > , IAnyUI
     {
-        private static DoubleKeyFrameCollection instance;
-
         /// <summary>
-        /// Creates the shared wrapper once, then rebinds it on each call, so held references follow
-        /// the newest collection.
+        /// Makes a new wrapper for each native object, so a wrapper held from an earlier
+        /// conversion keeps its own target.
         /// </summary>
         internal static DoubleKeyFrameCollection StartChain(Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection ui)
         {
-            if (instance == null) instance = new DoubleKeyFrameCollection();
+            var instance = new DoubleKeyFrameCollection();
             instance.UI = ui;
             return instance;
         }
@@ -42,7 +40,7 @@ namespace CSharpMarkup.WinUI
         
         public static implicit operator Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection(DoubleKeyFrameCollection view) => view?.UI; //for ControlExtensions extensions methods
         /// <summary>
-        /// The conversion from the native collection starts a chain on the shared instance.
+        /// The conversion from the native collection starts a chain on a new wrapper.
         /// </summary>
         public static implicit operator DoubleKeyFrameCollection(Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection ui) => StartChain(ui); //for start the chain
 

@@ -26,15 +26,13 @@ namespace CSharpMarkup.WinUI
     /// </summary>
     public class ElementStub : FrameworkElement, IUI < Microsoft.UI.Xaml.ElementStub > , IAnyUI < Microsoft.UI.Xaml.ElementStub > , IAnyUI
     {
-        private static ElementStub instance;
-
         /// <summary>
-        /// Shares one wrapper, retargeted on each call, so a stored ElementStub wrapper moves to
-        /// whichever stub was converted last.
+        /// Makes a new wrapper for each native object, so a wrapper held from an earlier
+        /// conversion keeps its own target.
         /// </summary>
         internal static ElementStub StartChain(Microsoft.UI.Xaml.ElementStub ui)
         {
-            if (instance == null) instance = new ElementStub();
+            var instance = new ElementStub();
             instance.UI = ui;
             return instance;
         }

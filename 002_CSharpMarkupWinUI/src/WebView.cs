@@ -23,18 +23,12 @@ namespace CSharpMarkup.WinUI
     public class WebView : Control, IUI < Microsoft.UI.Xaml.Controls.WebView > , IAnyUI < Microsoft.UI.Xaml.Controls.WebView > , IAnyUI
     {
         /// <summary>
-        /// One shared wrapper for the whole type: every StartChain call retargets this same object
-        /// instead of allocating a new one.
-        /// </summary>
-        private static WebView instance;
-
-        /// <summary>
-        /// Reuses the single instance, so a wrapper held from an earlier chain now points at the
-        /// newest UI object. Keep a wrapper only until the next StartChain call.
+        /// Makes a new wrapper for each native object, so a wrapper held from an earlier
+        /// conversion keeps its own target.
         /// </summary>
         internal static WebView StartChain(Microsoft.UI.Xaml.Controls.WebView ui)
         {
-            if (instance == null) instance = new WebView();
+            var instance = new WebView();
             instance.UI = ui;
             return instance;
         }
@@ -48,8 +42,7 @@ namespace CSharpMarkup.WinUI
         public static implicit operator Microsoft.UI.Xaml.UIElement(WebView view) => view?.UI; //for DependencyProperty.Set/AddHandler extensions methods
         public static implicit operator Microsoft.UI.Xaml.Controls.WebView(WebView view) => view?.UI; //for ControlExtensions extensions methods
         /// <summary>
-        /// Converting a plain WebView goes through StartChain, so it replaces the shared instance's
-        /// target.
+        /// Converting a plain WebView goes through StartChain, so it gets a wrapper of its own.
         /// </summary>
         public static implicit operator WebView(Microsoft.UI.Xaml.Controls.WebView ui) => StartChain(ui); //for start the chain
 

@@ -23,17 +23,12 @@ namespace CSharpMarkup.WinUI
     public class WrapPanel : Panel, IUI < Microsoft.UI.Xaml.Controls.WrapPanel > , IAnyUI < Microsoft.UI.Xaml.Controls.WrapPanel > , IAnyUI
     {
         /// <summary>
-        /// One instance shared across all conversions; see StartChain.
-        /// </summary>
-        private static WrapPanel instance;
-
-        /// <summary>
-        /// Retargets the shared wrapper instead of creating one, so two WrapPanels converted in
-        /// turn both end up wrapping the second.
+        /// Makes a new wrapper for each native object, so a wrapper held from an earlier
+        /// conversion keeps its own target.
         /// </summary>
         internal static WrapPanel StartChain(Microsoft.UI.Xaml.Controls.WrapPanel ui)
         {
-            if (instance == null) instance = new WrapPanel();
+            var instance = new WrapPanel();
             instance.UI = ui;
             return instance;
         }
@@ -44,8 +39,8 @@ namespace CSharpMarkup.WinUI
         public static implicit operator Microsoft.UI.Xaml.UIElement(WrapPanel view) => view?.UI; //for DependencyProperty.Set/AddHandler extensions methods
         public static implicit operator Microsoft.UI.Xaml.Controls.WrapPanel(WrapPanel view) => view?.UI; //for ControlExtensions extensions methods
         /// <summary>
-        /// The implicit conversion from the native panel calls StartChain, so it also repoints the
-        /// shared wrapper.
+        /// The implicit conversion from the native panel calls StartChain, so it gets a wrapper of
+        /// its own.
         /// </summary>
         public static implicit operator WrapPanel(Microsoft.UI.Xaml.Controls.WrapPanel ui) => StartChain(ui); //for start the chain
 

@@ -8,17 +8,19 @@ namespace CSharpMarkup.WinUI.Tests
     public class WrapperTests(UnoFixture uno)
     {
         [Fact]
-        public void ConversionStartsAChainOnTheOneSharedWrapper() => uno.Run(() =>
+        public void EachConversionStartsAChainOnItsOwnWrapper() => uno.Run(() =>
         {
             var first = new Microsoft.UI.Xaml.Controls.WrapPanel();
             var second = new Microsoft.UI.Xaml.Controls.WrapPanel();
             WrapPanel a = first;
             WrapPanel b = second;
 
-            Assert.Same(a, b);
-            Assert.Same(second, a.UI);
-            Assert.Same(second, (Microsoft.UI.Xaml.Controls.WrapPanel)a);
-            Assert.Same(second, (UIElement)a);
+            a.ItemHeight(40);
+            Assert.NotSame(a, b);
+            Assert.Equal(40, first.ItemHeight);
+            Assert.Null(second.ItemHeight);
+            Assert.Same(first, (Microsoft.UI.Xaml.Controls.WrapPanel)a);
+            Assert.Same(second, (UIElement)b);
         });
 
         [Fact]
@@ -45,14 +47,27 @@ namespace CSharpMarkup.WinUI.Tests
             var colors = new Microsoft.UI.Xaml.Media.Animation.ColorAnimationUsingKeyFrames().KeyFrames;
             var doubles = new Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames().KeyFrames;
             var collection = new Microsoft.UI.Xaml.DependencyObjectCollectionBase();
+            ElementStub stubView = stub;
+            WebView webView = web;
+            BlockCollection blocksView = blocks;
+            ColorKeyFrameCollection colorsView = colors;
+            DoubleKeyFrameCollection doublesView = doubles;
+            DependencyObjectCollectionBase collectionView = collection;
+            // Converting other objects afterwards leaves each wrapper above on its own target.
+            Assert.NotSame(stubView, (ElementStub)new Microsoft.UI.Xaml.ElementStub());
+            Assert.NotSame(webView, (WebView)new Microsoft.UI.Xaml.Controls.WebView());
+            Assert.NotSame(blocksView, (BlockCollection)new Microsoft.UI.Xaml.Controls.RichTextBlock().Blocks);
+            Assert.NotSame(colorsView, (ColorKeyFrameCollection)new Microsoft.UI.Xaml.Media.Animation.ColorAnimationUsingKeyFrames().KeyFrames);
+            Assert.NotSame(doublesView, (DoubleKeyFrameCollection)new Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames().KeyFrames);
+            Assert.NotSame(collectionView, (DependencyObjectCollectionBase)new Microsoft.UI.Xaml.DependencyObjectCollectionBase());
 
-            Assert.Same(stub, (UIElement)(ElementStub)stub);
-            Assert.Same(web, (UIElement)(WebView)web);
-            Assert.Same(blocks, (Microsoft.UI.Xaml.Documents.BlockCollection)(BlockCollection)blocks);
-            Assert.Same(colors, (Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection)(ColorKeyFrameCollection)colors);
-            Assert.Same(doubles, (Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection)(DoubleKeyFrameCollection)doubles);
-            Assert.Same(collection, (Microsoft.UI.Xaml.DependencyObjectCollectionBase)(DependencyObjectCollectionBase)collection);
-            Assert.Same(collection, ((DependencyObjectCollectionBase)collection).Invoke(null).UI);
+            Assert.Same(stub, (UIElement)stubView);
+            Assert.Same(web, (UIElement)webView);
+            Assert.Same(blocks, (Microsoft.UI.Xaml.Documents.BlockCollection)blocksView);
+            Assert.Same(colors, (Microsoft.UI.Xaml.Media.Animation.ColorKeyFrameCollection)colorsView);
+            Assert.Same(doubles, (Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection)doublesView);
+            Assert.Same(collection, (Microsoft.UI.Xaml.DependencyObjectCollectionBase)collectionView);
+            Assert.Same(collection, collectionView.Invoke(null).UI);
         });
 
         [Fact]
