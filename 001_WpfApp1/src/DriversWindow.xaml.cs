@@ -174,11 +174,13 @@ namespace WpfApp1
                             cmd.Parameters.AddWithValue("@fullname", win.FullName ?? "");
                             cmd.Parameters.AddWithValue("@tabnumber", win.TabNumber ?? "");
                             cmd.Parameters.AddWithValue("@driverid", win.DriverId);
-                            // The affected row count is not checked, so a driver deleted elsewhere
-                            // still reports success.
-                            cmd.ExecuteNonQuery();
+                            // No row is updated when the driver was deleted elsewhere meanwhile.
+                            int rows = cmd.ExecuteNonQuery();
                             LoadDrivers();
-                            MessageBox.Show("Данные обновлены", "Успех", MessageBoxButton.OK, MessageBoxImage.Information);
+                            if (rows > 0)
+                                MessageBox.Show("Данные обновлены", "Успех", MessageBoxButton.OK, MessageBoxImage.Information);
+                            else
+                                MessageBox.Show("Водитель не найден: запись удалена", "Ошибка", MessageBoxButton.OK, MessageBoxImage.Error);
                         }
                     }
                 }

@@ -19,20 +19,27 @@ namespace WpfApp1
         }
 
         /// <summary>
-        /// No try/catch here, so a connection failure throws out of the constructor.
+        /// A connection failure is shown to the user instead of escaping, so the window still opens.
         /// </summary>
         private void LoadClients()
         {
-            using (NpgsqlConnection conn = new NpgsqlConnection(Conn))
+            try
             {
-                conn.Open();
-                var cmd = new NpgsqlCommand("SELECT customerid, companyname FROM Customers ORDER BY companyname", conn);
-                var da = new NpgsqlDataAdapter(cmd);
-                DataTable dt = new DataTable();
-                da.Fill(dt);
-                cmbClients.ItemsSource = dt.DefaultView;
-                // -1 leaves the combo empty, so the first filter runs with no client selected.
-                cmbClients.SelectedIndex = -1;
+                using (NpgsqlConnection conn = new NpgsqlConnection(Conn))
+                {
+                    conn.Open();
+                    var cmd = new NpgsqlCommand("SELECT customerid, companyname FROM Customers ORDER BY companyname", conn);
+                    var da = new NpgsqlDataAdapter(cmd);
+                    DataTable dt = new DataTable();
+                    da.Fill(dt);
+                    cmbClients.ItemsSource = dt.DefaultView;
+                    // -1 leaves the combo empty, so the first filter runs with no client selected.
+                    cmbClients.SelectedIndex = -1;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Ошибка загрузки: " + ex.Message);
             }
         }
 
@@ -59,18 +66,25 @@ namespace WpfApp1
             }
             query += " ORDER BY o.plandate DESC";
 
-            using (NpgsqlConnection conn = new NpgsqlConnection(Conn))
+            try
             {
-                conn.Open();
-                using (NpgsqlCommand cmd = new NpgsqlCommand(query, conn))
+                using (NpgsqlConnection conn = new NpgsqlConnection(Conn))
                 {
-                    if (parameters.Count > 0)
-                        cmd.Parameters.AddRange(parameters.ToArray());
-                    var da = new NpgsqlDataAdapter(cmd);
-                    DataTable dt = new DataTable();
-                    da.Fill(dt);
-                    dgOrders.ItemsSource = dt.DefaultView;
+                    conn.Open();
+                    using (NpgsqlCommand cmd = new NpgsqlCommand(query, conn))
+                    {
+                        if (parameters.Count > 0)
+                            cmd.Parameters.AddRange(parameters.ToArray());
+                        var da = new NpgsqlDataAdapter(cmd);
+                        DataTable dt = new DataTable();
+                        da.Fill(dt);
+                        dgOrders.ItemsSource = dt.DefaultView;
+                    }
                 }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Ошибка загрузки: " + ex.Message);
             }
         }
 
