@@ -7,7 +7,6 @@ namespace CSharpMarkup.WinUI;
 /// <summary>
 /// Reference to a resource defined in the XAML Theme files: https://docs.microsoft.com/en-us/windows/apps/desktop/modernize/ui/apply-windows-themes
 /// </summary>
-#nullable enable
 public static partial class ThemeResource
 {
     /// <summary>
